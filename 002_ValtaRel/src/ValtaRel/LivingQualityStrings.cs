@@ -1,0 +1,7 @@
+using System.Xml.Serialization;
+using System.Resources; 
+using System.Windows.Forms;
+
+namespace ValtaRel
+{
+}
