@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
+using GebrNietDef;
+using Gardavik.Language;
+using GARDAVIK_SAMEN_CS.Languages;
+using Talen;
 
 namespace ValtaRel
 {
@@ -443,7 +447,7 @@ namespace ValtaRel
         {
             for (int i = 0; i < 87; i++)
             {
-                sAlgemeenTags[i] = ((GeneralTags)i).ToString();
+                sAlgemeenTags[i] = ((Talen.GeneralTags)i).ToString();
             }
         }
         #endregion

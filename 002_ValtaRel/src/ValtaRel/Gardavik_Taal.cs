@@ -98,6 +98,7 @@ namespace ValtaRel
             // ClearAll empties only the language list, so the default code set here survives the
             // clear.
             mTaalInfo.StandaardTaal = "NL";
+            mTaalInfo.BestandsVersie = XMLBEST_VERSIE;
             mTaalInfo.ClearAll();
             // The index is reset because the list it pointed into is now empty.
             mHuidigeTaalIndex = -1;

@@ -80,8 +80,8 @@ namespace ValtaRel
 			lstCategories.Add( new CatCO2Type( Category.CO2 ) );
 			lstCategories.Add( new CatPolicyType( Category.Policy ) );
 			lstCategories.Add( new CatScenarioType( Category.Scenario ) );
-			lstCategories.Add( new CatProRepType( Category.ProReports ) );
 			lstCategories.Add( new CatPrvRepType( Category.PrivateReports ) );
+			lstCategories.Add( new CatProRepType( Category.ProReports ) );
 			lstCategories.Add( new CatRegistrationType( Category.Registration ) );
 			lstCategories.Add( new CatHousePolicyType( Category.HousePolicy ) );
 			lstCategories.Add( new CatHouseValidationType( Category.HouseValidation ) );

@@ -1,6 +1,8 @@
 using System.Xml.Serialization;
 using System.Resources; 
 using System.Windows.Forms;
+using GebrNietDef;
+using Talen;
 
 namespace ValtaRel
 {
