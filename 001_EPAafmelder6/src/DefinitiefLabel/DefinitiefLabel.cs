@@ -16,7 +16,7 @@ namespace EPA_afmelder6.DefinitiefLabel {
         /// <summary>
         /// Production endpoint; used whenever config.Schaduw is false.
         /// </summary>
-        private const string UrlProd = @"https://webapplicaties.agro.nl/DownloadEnergyLabelPDF/EpbdDownloadEnergyLabelPDF.svc";
+        private static readonly string UrlProd = Properties.Settings.Default.epa_auto_Rvo_Webservice_DefiniefLabel_Prod_EpbdDownloadEnergyLabelPDF;
         /// <summary>
         /// Acceptance endpoint; chosen by SetWebserviceUrl when config.Schaduw is true.
         /// </summary>
@@ -230,9 +230,9 @@ namespace EPA_afmelder6.DefinitiefLabel {
 
             var extensionIfNotSpecified = GetExtensionIfNotSpecified();
 
-            // Argument {1} is a plain string, so FileNameFormat turns it into an empty string; it
-            // appears only because the formatter is bypassed for arguments without a format.
-            var fileName = string.Format(new FileNameFormat(), format + @"{1}", address, extensionIfNotSpecified);
+            // The extension is added after formatting: FileNameFormat turns any argument that is not
+            // an AddressData into an empty string.
+            var fileName = string.Format(new FileNameFormat(), format, address) + extensionIfNotSpecified;
 
             // UitvoerPad is combined with the name; a rooted fileName would replace UitvoerPad
             // entirely.
