@@ -29,18 +29,8 @@ namespace EPA_afmelder6.geautomatiseerdAfmelden6 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class AfmeldenEnergielabelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
-        private object[] results;
-
-        internal AfmeldenEnergielabelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+        internal AfmeldenEnergielabelCompletedEventArgs(System.Exception exception, bool cancelled, object userState) :
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        public EpbdAutoAfmeldenResponseBase Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((EpbdAutoAfmeldenResponseBase)(this.results[0]));
-            }
         }
     }
 }

@@ -37,18 +37,8 @@ namespace EPA_afmelder6.Rvo.Webservice.DefiniefLabel {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class DownloadEnergyLabelPDFRequestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
-        private object[] results;
-
-        internal DownloadEnergyLabelPDFRequestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+        internal DownloadEnergyLabelPDFRequestCompletedEventArgs(System.Exception exception, bool cancelled, object userState) :
                 base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        public EpbdDownloadEnergyLabelPDFResponse Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((EpbdDownloadEnergyLabelPDFResponse)(this.results[0]));
-            }
         }
     }
 }
