@@ -114,6 +114,10 @@ public class JobTests : IClassFixture<StandInFixture>
         Assert.StartsWith("%PDF", File.ReadAllText(bestand));
         Assert.Contains("Afmeldnummer " + nummer, File.ReadAllText(bestand));
         Assert.Single(Directory.GetFiles(map));
+
+        var zonderPatroon = StartAndSettingsTests.NieuweMap();
+        Assert.Equal(AfmelderExitCodes.Success, Uitvoeren(Label(nummer, zonderPatroon)));
+        Assert.True(File.Exists(Path.Combine(zonderPatroon, " (Definitief label).pdf")));
     }
 
     [Fact]

@@ -6,6 +6,10 @@ using EPA_afmelder6.Instellingen;
 using EPA_afmelder6.Settings.Proxy;
 using Xunit;
 
+// Mono makes the DPAPI key of a new user on its first use, and two threads doing that at once end
+// up with different keys, so these tests run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class StartAndSettingsTests
 {
     internal static string NieuweMap()

@@ -151,10 +151,11 @@ public class GardavikTaalTests
     }
 
     [Fact]
-    public void ReadingRestoresMissingCategoriesAndTags()
+    public void ReadingRestoresMissingCategoriesAndTagsAroundStaleOnes()
     {
         Gardavik_Taal taal = TweeTalen();
         taal.VertaalTag("NL", "General", "GeneralNo", "Nee");
+        taal.VertaalTag("NL", "Registration", "RegCol_Houses", "Woningen");
         string sBestand = TempBestand();
         Assert.True(taal.NaarXML(sBestand));
 
@@ -163,6 +164,8 @@ public class GardavikTaalTests
         nl.Elements("Category").First(c => (string) c.Attribute(Xsi + "type") == "CatInfoType").Remove();
         XElement general = nl.Elements("Category").First(c => (string) c.Attribute(Xsi + "type") == "CatGeneralType");
         general.Elements("Tags").First(t => (string) t.Element("Description") == "GeneralYes").Remove();
+        XElement registration = nl.Elements("Category").First(c => (string) c.Attribute(Xsi + "type") == "CatRegistrationType");
+        registration.Elements("Tags").First(t => (string) t.Element("Description") == "RegTitle_Total").Element("Description").Value = "RegTitle_Old";
         doc.Save(sBestand);
 
         Gardavik_Taal geladen = Laden(sBestand);
@@ -172,5 +175,22 @@ public class GardavikTaalTests
         CatType cat = geladen.CategorieLijst[(int) Category.General];
         Assert.Equal("GeneralYes", cat.slTags[(int) GeneralTags.GeneralYes].Omschrijving);
         Assert.Equal("Nee", geladen.HaalVertaling((int) Category.General, (int) GeneralTags.GeneralNo));
+        Assert.Equal("Woningen", geladen.HaalVertaling((int) Category.Registration, 4));
+    }
+
+    [Fact]
+    public void ReadingAFileDropsTheChosenLanguage()
+    {
+        Gardavik_Taal taal = TweeTalen();
+        taal.VertaalTag("EN", "General", "GeneralOK", "Ok");
+        string sBestand = TempBestand();
+        Assert.True(taal.NaarXML(sBestand));
+        taal.VertaalTag("EN", "General", "GeneralOK", "Okay");
+        taal.HuidigeTaalCode = "EN";
+
+        Assert.Equal((int) Res.TaalInstOk, taal.VanXML(sBestand));
+        Assert.Equal("[unknown]", taal.HaalVertaling((int) Category.General, (int) GeneralTags.GeneralOK));
+        taal.HuidigeTaalCode = "EN";
+        Assert.Equal("Ok", taal.HaalVertaling((int) Category.General, (int) GeneralTags.GeneralOK));
     }
 }

@@ -18,6 +18,8 @@ namespace EPA_afmelder6.definitiefLabel {
             // Any other argument type becomes an empty string, regardless of the pattern.
             if (!(arg is AddressData)) return String.Empty;
             var address = (AddressData) arg;
+            // An empty pattern arrives as null, as "{0:}" carries no format, and gives an empty name.
+            format = format ?? string.Empty;
 
             // Any '$' makes the pattern literal text with the '$' signs removed; for example
             // "Label$Z" gives "LabelZ".

@@ -106,11 +106,12 @@ namespace ValtaRel
             }
         }
         // Brings a list read from a language file in line with the expected keys, position by
-        // position. Where the stored key at index i differs from the expected key, the expected
-        // key is inserted at i with no translation. The stored entry is kept and moves one place
-        // on. Entries are never removed, so the list can end up longer than the key array.
-        // Example: stored [A, C] and expected [A, B, C]. At i = 1, C is not B, so B is inserted,
-        // giving [A, B, C]. At i = 2, C matches.
+        // position. Where the stored key at index i differs from the expected key, the stored
+        // entry with the expected key is moved to i, or, when there is none, the expected key is
+        // inserted at i with no translation. Entries are never removed, so stale keys end up
+        // behind the expected ones and the list can be longer than the key array.
+        // Example: stored [A, X, C] and expected [A, B, C]. At i = 1, X is not B and B is not
+        // stored, so B is inserted, giving [A, B, X, C]. At i = 2, C is moved in front of X.
         public void ControleerTagLijst(string[] pi_sltags)
         {
             for (int i = 0; i < pi_sltags.Length; i++)
@@ -125,7 +126,10 @@ namespace ValtaRel
                     // in case counts as a mismatch and gets a new entry in front of it.
                     if (slTags[i].Omschrijving != pi_sltags[i])
                     {
-                        slTags.Insert(i, new TagType(pi_sltags[i]));
+                        int iGevonden = slTags.FindIndex(i, t => t.Omschrijving == pi_sltags[i]);
+                        TagType tTag = iGevonden < 0 ? new TagType(pi_sltags[i]) : slTags[iGevonden];
+                        if (iGevonden >= 0) { slTags.RemoveAt(iGevonden); }
+                        slTags.Insert(i, tTag);
                     }
                 }
             }

@@ -37,8 +37,9 @@ namespace ValtaRel
         /// </summary>
         private CTaalInfo mTaalInfo;
         /// <summary>
-        /// The language that HaalVertaling and ZoekTekst work on. It is set only through
-        /// HuidigeTaalIndex, and it is null when that index is negative.
+        /// The language that HaalVertaling and ZoekTekst work on. It is set through
+        /// HuidigeTaalIndex, and it is null when that index is set negative; a new, emptied or
+        /// read list starts with an empty language.
         /// </summary>
         private TaalType ttHuidigeTaal;
         /// <summary>
@@ -100,8 +101,9 @@ namespace ValtaRel
             mTaalInfo.StandaardTaal = "NL";
             mTaalInfo.BestandsVersie = XMLBEST_VERSIE;
             mTaalInfo.ClearAll();
-            // The index is reset because the list it pointed into is now empty.
+            // The choice is reset because the list it pointed into is now empty.
             mHuidigeTaalIndex = -1;
+            ttHuidigeTaal = new TaalType();
             msHudigeXmlBest = "";
         }
 
@@ -113,12 +115,13 @@ namespace ValtaRel
         public bool NaarXML(string pi_sFileName)
         {
             Boolean rslt = false;
+            Stream stStream = null;
             try
             {
 
                 // FileMode.Create overwrites an existing file, so a failed write can leave a
                 // partial or empty file behind.
-                Stream stStream = File.Open(pi_sFileName, FileMode.Create, FileAccess.Write);
+                stStream = File.Open(pi_sFileName, FileMode.Create, FileAccess.Write);
                 XmlSerializer xmlSerial = new XmlSerializer(typeof (CTaalInfo));
                 xmlSerial.Serialize(stStream, mTaalInfo);
                 stStream.Flush();
@@ -129,6 +132,7 @@ namespace ValtaRel
             }
             catch (System.Exception)
             {
+                stStream?.Dispose();
                 rslt = false;
             }
             return rslt;
@@ -145,18 +149,21 @@ namespace ValtaRel
             // The method starts pessimistic. The result is raised step by step: file error, then
             // version error, then OK.
             int rslt = ((int) TaalInstResult.TaalInstFileErr);
+            Stream stStream = null;
 
             try
             {
                 // The list is emptied before the file is checked, so on any failure the object is
-                // left with no languages.
+                // left with no languages, and no language chosen.
                 mTaalInfo.ClearAll();
+                mHuidigeTaalIndex = -1;
+                ttHuidigeTaal = new TaalType();
                 if (File.Exists(pi_sFileName))
                 {
 
                     // This is a read-only open that lets other readers share the file while it is
                     // being read.
-                    Stream stStream = File.Open(pi_sFileName, FileMode.Open, FileAccess.Read, FileShare.Read);
+                    stStream = File.Open(pi_sFileName, FileMode.Open, FileAccess.Read, FileShare.Read);
                     // With a null XmlResolver, external DTDs and entities are not fetched while
                     // the version is read.
                     XmlReader xmlReader = new XmlTextReader(stStream) { XmlResolver = null };
@@ -191,6 +198,7 @@ namespace ValtaRel
             {
                 // Any exception, including malformed XML, is reported as a file error, never as a
                 // version error.
+                stStream?.Dispose();
                 rslt = ((int) TaalInstResult.TaalInstFileErr);
             }
             return rslt;

@@ -130,7 +130,10 @@ namespace ValtaRel
 				}
 				else if ( lstCategories[ iCat ].Omschrijving != ( (Category) iCat ).ToString( ) )
 				{
-					bToevoegen = true;
+					// A category stored further on is moved here; only a missing one is added.
+					int iGevonden = lstCategories.FindIndex( iCat, c => c.Omschrijving == ( (Category) iCat ).ToString( ) );
+					bToevoegen = iGevonden < 0;
+					if ( !bToevoegen ) { CatType cCat = lstCategories[ iGevonden ]; lstCategories.RemoveAt( iGevonden ); lstCategories.Insert( iCat, cCat ); }
 				}
 				else
 				{
