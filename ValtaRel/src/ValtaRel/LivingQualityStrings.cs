@@ -1,7 +1,0 @@
-using System.Xml.Serialization;
-using System.Resources; 
-using System.Windows.Forms;
-
-namespace ValtaRel
-{
-}
