@@ -297,14 +297,14 @@ namespace ValtaRel
     #region classes voor het serializen
     /// <summary>
     /// Every derived category follows the same pattern. Its array holds the names of its tag enum,
-    /// indexed by enum value. The array length and the loop bound must equal the number of enum
-    /// members. An int cast to an enum beyond its members turns into its number as text. A member
-    /// added to the enum without raising both numbers is simply left out. Here the count is 19.
+    /// indexed by enum value. The array length and the loop bound are the enum's count marker
+    /// (here VFSELDIR_AANTAL, 19), so a member added before the marker is counted. An int cast to
+    /// an enum beyond its members turns into its number as text.
     /// </summary>
     public class CatVFSelDirType : CatType
     {
         #region Member variabelen
-        private string[] sVFSelDirTags = new string[19];
+        private string[] sVFSelDirTags = new string[(int) VFSelDirTags.VFSELDIR_AANTAL];
         #endregion
 
         #region Constructors
@@ -332,7 +332,7 @@ namespace ValtaRel
         /// </summary>
         private void InitArray()
         {
-            for (int i = 0; i < 19; i++)
+            for (int i = 0; i < (int) VFSelDirTags.VFSELDIR_AANTAL; i++)
             {
                 sVFSelDirTags[i] = ((VFSelDirTags)i).ToString();
             }
@@ -356,7 +356,7 @@ namespace ValtaRel
     public class CatInfoType : CatType
     {
         #region Member variabelen
-        private string[] sInfoTags = new string[26];
+        private string[] sInfoTags = new string[(int) InfoTags.INFO_AANTAL];
         #endregion
 
         #region Constructors
@@ -373,7 +373,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 26; i++)
+            for (int i = 0; i < (int) InfoTags.INFO_AANTAL; i++)
             {
                 sInfoTags[i] = ((InfoTags)i).ToString();
             }
@@ -394,7 +394,7 @@ namespace ValtaRel
     public class CatWelcomeType : CatType
     {
         #region Member variabelen
-        private string[] sWelkomTags = new string[52];
+        private string[] sWelkomTags = new string[(int) WelcomeTags.WELKOM_AANTAL];
         #endregion
 
         #region Constructors
@@ -411,7 +411,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 52; i++)
+            for (int i = 0; i < (int) WelcomeTags.WELKOM_AANTAL; i++)
             {
                 sWelkomTags[i] = ((WelcomeTags)i).ToString();
             }
@@ -432,7 +432,7 @@ namespace ValtaRel
     public class CatGeneralType : CatType
     {
         #region Member variabelen
-        private string[] sAlgemeenTags = new string[87];
+        private string[] sAlgemeenTags = new string[(int) Talen.GeneralTags.ALGEMEEN_AANTAL];
         #endregion
 
         #region Constructors
@@ -449,7 +449,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 87; i++)
+            for (int i = 0; i < (int) Talen.GeneralTags.ALGEMEEN_AANTAL; i++)
             {
                 sAlgemeenTags[i] = ((Talen.GeneralTags)i).ToString();
             }
@@ -470,7 +470,7 @@ namespace ValtaRel
     public class CatConstructionType : CatType
     {
         #region Member variabelen
-        private string[] sConstructieTags = new string[321];
+        private string[] sConstructieTags = new string[(int) ConstructionTags.CONSTR_AANTAL];
         #endregion
 
         #region Constructors
@@ -487,7 +487,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 321; i++)
+            for (int i = 0; i < (int) ConstructionTags.CONSTR_AANTAL; i++)
             {
                 sConstructieTags[i] = ((ConstructionTags)i).ToString();
             }
@@ -507,7 +507,7 @@ namespace ValtaRel
     public class CatHouseType : CatType
     {
         #region Member variabelen
-        private string[] sWoningTags = new string[531];
+        private string[] sWoningTags = new string[(int) HouseTags.WONING_AANTAL];
         #endregion
 
         #region Constructors
@@ -524,7 +524,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 531; i++)
+            for (int i = 0; i < (int) HouseTags.WONING_AANTAL; i++)
             {
                 sWoningTags[i] = ((HouseTags)i).ToString();
             }
@@ -545,7 +545,7 @@ namespace ValtaRel
     public class CatGroupType : CatType
     {
         #region Member variabelen
-        private string[] sGroupTags = new string[33];
+        private string[] sGroupTags = new string[(int) GroupTags.GROUP_AANTAL];
         #endregion
 
         #region Constructors
@@ -562,7 +562,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 33; i++)
+            for (int i = 0; i < (int) GroupTags.GROUP_AANTAL; i++)
             {
                 sGroupTags[i] = ((GroupTags)i).ToString();
             }
@@ -583,7 +583,7 @@ namespace ValtaRel
     public class CatSystemType : CatType
     {
         #region Member variabelen
-        private string[] sSystemTags = new string[128];
+        private string[] sSystemTags = new string[(int) SystemTags.SYSTEM_AANTAL];
         #endregion
 
         #region Constructors
@@ -600,7 +600,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 128; i++)
+            for (int i = 0; i < (int) SystemTags.SYSTEM_AANTAL; i++)
             {
                 sSystemTags[i] = ((SystemTags)i).ToString();
             }
@@ -621,7 +621,7 @@ namespace ValtaRel
     public class CatReportType : CatType
     {
         #region Member variabelen
-        private string[] sReportTags = new string[690];
+        private string[] sReportTags = new string[(int) ReportTags.REPORT_AANTAL];
         #endregion
 
         #region Constructors
@@ -638,7 +638,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 690; i++)
+            for (int i = 0; i < (int) ReportTags.REPORT_AANTAL; i++)
             {
                 sReportTags[i] = ((ReportTags)i).ToString();
             }
@@ -659,7 +659,7 @@ namespace ValtaRel
     public class CatConfigType : CatType
     {
         #region Member variabelen
-        private string[] sConfigTags = new string[39];
+        private string[] sConfigTags = new string[(int) ConfigTags.CONFIG_AANTAL];
         #endregion
 
         #region Constructors
@@ -676,7 +676,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 39; i++)
+            for (int i = 0; i < (int) ConfigTags.CONFIG_AANTAL; i++)
             {
                 sConfigTags[i] = ((ConfigTags)i).ToString();
             }
@@ -697,7 +697,7 @@ namespace ValtaRel
     public class CatGeoWizType : CatType
     {
         #region Member variabelen
-        private string[] sGeoWizTags = new string[176];
+        private string[] sGeoWizTags = new string[(int) GeoWizTags.GEOWIZ_AANTAL];
         #endregion
 
         #region Constructors
@@ -714,7 +714,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 176; i++)
+            for (int i = 0; i < (int) GeoWizTags.GEOWIZ_AANTAL; i++)
             {
                 sGeoWizTags[i] = ((GeoWizTags)i).ToString();
             }
@@ -735,7 +735,7 @@ namespace ValtaRel
     public class CatHelpType : CatType
     {
         #region Member variabelen
-        private string[] sHelpTags = new string[10];
+        private string[] sHelpTags = new string[(int) HelpTags.HELP_AANTAL];
         #endregion
 
         #region Constructors
@@ -752,7 +752,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < (int) HelpTags.HELP_AANTAL; i++)
             {
                 sHelpTags[i] = ((HelpTags)i).ToString();
             }
@@ -773,7 +773,7 @@ namespace ValtaRel
     public class CatMainMenuType : CatType
     {
         #region Member variabelen
-        private string[] sMainMenuTags = new string[163];
+        private string[] sMainMenuTags = new string[(int) MainMenuTags.MAINMENU_AANTAL];
         #endregion
 
         #region Constructors
@@ -790,7 +790,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 163; i++)
+            for (int i = 0; i < (int) MainMenuTags.MAINMENU_AANTAL; i++)
             {
                 sMainMenuTags[i] = ((MainMenuTags)i).ToString();
             }
@@ -811,7 +811,7 @@ namespace ValtaRel
     public class CatLibraryType : CatType
     {
         #region Member variabelen
-        private string[] sLibraryTags = new string[170];
+        private string[] sLibraryTags = new string[(int) LibraryTags.LIB_AANTAL];
         #endregion
 
         #region Constructors
@@ -828,7 +828,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 170; i++)
+            for (int i = 0; i < (int) LibraryTags.LIB_AANTAL; i++)
             {
                 sLibraryTags[i] = ((LibraryTags)i).ToString();
             }
@@ -849,7 +849,7 @@ namespace ValtaRel
     public class CatMonitorType : CatType
     {
         #region Member variabelen
-        private string[] sMonitorTags = new string[82];
+        private string[] sMonitorTags = new string[(int) MonitorTags.MONITOR_AANTAL];
         #endregion
 
         #region Constructors
@@ -866,7 +866,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 82; i++)
+            for (int i = 0; i < (int) MonitorTags.MONITOR_AANTAL; i++)
             {
                 sMonitorTags[i] = ((MonitorTags)i).ToString();
             }
@@ -887,7 +887,7 @@ namespace ValtaRel
     public class CatMeasureType : CatType
     {
         #region Member variabelen
-        private string[] sMeasureTags = new string[52];
+        private string[] sMeasureTags = new string[(int) MeasureTags.MEASURE_AANTAL];
         #endregion
 
         #region Constructors
@@ -904,7 +904,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 52; i++)
+            for (int i = 0; i < (int) MeasureTags.MEASURE_AANTAL; i++)
             {
                 sMeasureTags[i] = ((MeasureTags)i).ToString();
             }
@@ -925,7 +925,7 @@ namespace ValtaRel
     public class CatMessagesType : CatType
     {
         #region Member variabelen
-        private string[] sMessagesTags = new string[337];
+        private string[] sMessagesTags = new string[(int) MessageTags.MESSAGES_AANTAL];
         #endregion
 
         #region Constructors
@@ -942,7 +942,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 337; i++)
+            for (int i = 0; i < (int) MessageTags.MESSAGES_AANTAL; i++)
             {
                 sMessagesTags[i] = ((MessageTags)i).ToString();
             }
@@ -963,7 +963,7 @@ namespace ValtaRel
     public class CatNavTitleType : CatType
     {
         #region Member variabelen
-        private string[] sNavTitleTags = new string[13];
+        private string[] sNavTitleTags = new string[(int) NavTitleTags.NAVTITLE_AANTAL];
         #endregion
 
         #region Constructors
@@ -980,7 +980,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 13; i++)
+            for (int i = 0; i < (int) NavTitleTags.NAVTITLE_AANTAL; i++)
             {
                 sNavTitleTags[i] = ((NavTitleTags)i).ToString();
             }
@@ -1001,7 +1001,7 @@ namespace ValtaRel
     public class CatPDAType : CatType
     {
         #region Member variabelen
-        private string[] sPDATags = new string[72];
+        private string[] sPDATags = new string[(int) PDATags.PDA_AANTAL];
         #endregion
 
         #region Constructors
@@ -1018,7 +1018,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 72; i++)
+            for (int i = 0; i < (int) PDATags.PDA_AANTAL; i++)
             {
                 sPDATags[i] = ((PDATags)i).ToString();
             }
@@ -1039,7 +1039,7 @@ namespace ValtaRel
     public class CatVariantType : CatType
     {
         #region Member variabelen
-        private string[] sVariantTags = new string[49];
+        private string[] sVariantTags = new string[(int) VariantTags.VARIANT_AANTAL];
         #endregion
 
         #region Constructors
@@ -1056,7 +1056,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 49; i++)
+            for (int i = 0; i < (int) VariantTags.VARIANT_AANTAL; i++)
             {
                 sVariantTags[i] = ((VariantTags)i).ToString();
             }
@@ -1077,7 +1077,7 @@ namespace ValtaRel
     public class CatWordGenType : CatType
     {
         #region Member variabelen
-        private string[] sWordGenTags = new string[81];
+        private string[] sWordGenTags = new string[(int) WordGenTags.WORDGEN_AANTAL];
         #endregion
 
         #region Constructors
@@ -1094,7 +1094,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 81; i++)
+            for (int i = 0; i < (int) WordGenTags.WORDGEN_AANTAL; i++)
             {
                 sWordGenTags[i] = ((WordGenTags)i).ToString();
             }
@@ -1115,7 +1115,7 @@ namespace ValtaRel
     public class CatAuthType : CatType
     {
         #region Member variabelen
-        private string[] sAuthTags = new string[116];
+        private string[] sAuthTags = new string[(int) AuthTags.AUTH_AANTAL];
         #endregion
 
         #region Constructors
@@ -1132,7 +1132,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 116; i++)
+            for (int i = 0; i < (int) AuthTags.AUTH_AANTAL; i++)
             {
                 sAuthTags[i] = ((AuthTags)i).ToString();
             }
@@ -1153,7 +1153,7 @@ namespace ValtaRel
     public class CatComboType : CatType
     {
         #region Member variabelen
-        private string[] sComboTags = new string[702];
+        private string[] sComboTags = new string[(int) ComboTags.COMBO_AANTAL];
         #endregion
 
         #region Constructors
@@ -1170,7 +1170,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 702; i++)
+            for (int i = 0; i < (int) ComboTags.COMBO_AANTAL; i++)
             {
                 sComboTags[i] = ((ComboTags)i).ToString();
             }
@@ -1190,7 +1190,7 @@ namespace ValtaRel
     public class CatMailType : CatType
     {
         #region Member variabelen
-        private string[] sMailTags = new string[4];
+        private string[] sMailTags = new string[(int) MailTags.MAIL_AANTAL];
         #endregion
 
         #region Constructors
@@ -1207,7 +1207,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int) MailTags.MAIL_AANTAL; i++)
             {
                 sMailTags[i] = ((MailTags)i).ToString();
             }
@@ -1228,7 +1228,7 @@ namespace ValtaRel
     public class CatKernelType : CatType
     {
         #region Member variabelen
-        private string[] sKernelTags = new string[69];
+        private string[] sKernelTags = new string[(int) KernelTags.KERNEL_AANTAL];
         #endregion
 
         #region Constructors
@@ -1245,7 +1245,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 69; i++)
+            for (int i = 0; i < (int) KernelTags.KERNEL_AANTAL; i++)
             {
                 sKernelTags[i] = ((KernelTags)i).ToString();
             }
@@ -1266,7 +1266,7 @@ namespace ValtaRel
     public class CatMainCtrlType : CatType
     {
         #region Member variabelen
-        private string[] sMainCtrlTags = new string[2];
+        private string[] sMainCtrlTags = new string[(int) MainCtrlTags.MAINCTRL_AANTAL];
         #endregion
 
         #region Constructors
@@ -1283,7 +1283,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 2; i++)
+            for (int i = 0; i < (int) MainCtrlTags.MAINCTRL_AANTAL; i++)
             {
                 sMainCtrlTags[i] = ((MainCtrlTags)i).ToString();
             }
@@ -1304,7 +1304,7 @@ namespace ValtaRel
     public class CatAccountType : CatType
     {
         #region Member variabelen
-        private string[] sAccountTags = new string[27];
+        private string[] sAccountTags = new string[(int) AccountTags.ACCOUNT_AANTAL];
         #endregion
 
         #region Constructors
@@ -1321,7 +1321,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 27; i++)
+            for (int i = 0; i < (int) AccountTags.ACCOUNT_AANTAL; i++)
             {
                 sAccountTags[i] = ((AccountTags)i).ToString();
             }
@@ -1341,7 +1341,7 @@ namespace ValtaRel
     public class CatAccEditType : CatType
     {
         #region Member variabelen
-        private string[] sAccEditTags = new string[123];
+        private string[] sAccEditTags = new string[(int) AccEditTags.ACCEDIT_AANTAL];
         #endregion
 
         #region Constructors
@@ -1358,7 +1358,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 123; i++)
+            for (int i = 0; i < (int) AccEditTags.ACCEDIT_AANTAL; i++)
             {
                 sAccEditTags[i] = ((AccEditTags)i).ToString();
             }
@@ -1378,7 +1378,7 @@ namespace ValtaRel
     public class CatAccProjSelType : CatType
     {
         #region Member variabelen
-        private string[] sAccProjSelTags = new string[10];
+        private string[] sAccProjSelTags = new string[(int) AccProjSelTags.ACCPROJSEL_AANTAL];
         #endregion
 
         #region Constructors
@@ -1395,7 +1395,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < (int) AccProjSelTags.ACCPROJSEL_AANTAL; i++)
             {
                 sAccProjSelTags[i] = ((AccProjSelTags)i).ToString();
             }
@@ -1416,7 +1416,7 @@ namespace ValtaRel
     public class CatQualityCheckType : CatType
     {
         #region Member variabelen
-        private string[] sQCTags = new string[63];
+        private string[] sQCTags = new string[(int) QCTags.QC_AANTAL];
         #endregion
 
         #region Constructors
@@ -1433,7 +1433,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 63; i++)
+            for (int i = 0; i < (int) QCTags.QC_AANTAL; i++)
             {
                 sQCTags[i] = ((QCTags)i).ToString();
             }
@@ -1454,7 +1454,7 @@ namespace ValtaRel
     public class CatExpCsvType : CatType
     {
         #region Member variabelen
-        private string[] sExpCsvTags = new string[238];
+        private string[] sExpCsvTags = new string[(int) ExpCsvTags.EXPCSV_AANTAL];
         #endregion
 
         #region Constructors
@@ -1471,7 +1471,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 238; i++)
+            for (int i = 0; i < (int) ExpCsvTags.EXPCSV_AANTAL; i++)
             {
                 sExpCsvTags[i] = ((ExpCsvTags)i).ToString();
             }
@@ -1492,7 +1492,7 @@ namespace ValtaRel
     public class CatImpCsvType : CatType
     {
         #region Member variabelen
-        private string[] sImpCsvTags = new string[335];
+        private string[] sImpCsvTags = new string[(int) ImpCsvTags.IMPCSV_AANTAL];
         #endregion
 
         #region Constructors
@@ -1509,7 +1509,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 335; i++)
+            for (int i = 0; i < (int) ImpCsvTags.IMPCSV_AANTAL; i++)
             {
                 sImpCsvTags[i] = ((ImpCsvTags)i).ToString();
             }
@@ -1530,7 +1530,7 @@ namespace ValtaRel
     public class CatInfoSQLType : CatType
     {
         #region Member variabelen
-        private string[] sInfoSQLTags = new string[80];
+        private string[] sInfoSQLTags = new string[(int) InfoSQLTags.INFOSQL_AANTAL];
         #endregion
 
         #region Constructors
@@ -1547,7 +1547,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 80; i++)
+            for (int i = 0; i < (int) InfoSQLTags.INFOSQL_AANTAL; i++)
             {
                 sInfoSQLTags[i] = ((InfoSQLTags)i).ToString();
             }
@@ -1568,7 +1568,7 @@ namespace ValtaRel
     public class CatSqlConfigType : CatType
     {
         #region Member variabelen
-        private string[] sSqlConfigTags = new string[43];
+        private string[] sSqlConfigTags = new string[(int) SqlConfigTags.SQLCONFIG_AANTAL];
         #endregion
 
         #region Constructors
@@ -1585,7 +1585,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 43; i++)
+            for (int i = 0; i < (int) SqlConfigTags.SQLCONFIG_AANTAL; i++)
             {
                 sSqlConfigTags[i] = ((SqlConfigTags)i).ToString();
             }
@@ -1606,7 +1606,7 @@ namespace ValtaRel
     public class CatLogExportType : CatType
     {
         #region Member variabelen
-        private string[] sLogExportTags = new string[122];
+        private string[] sLogExportTags = new string[(int) LogExportTags.LOGEXP_AANTAL];
         #endregion
 
         #region Constructors
@@ -1623,7 +1623,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 122; i++)
+            for (int i = 0; i < (int) LogExportTags.LOGEXP_AANTAL; i++)
             {
                 sLogExportTags[i] = ((LogExportTags)i).ToString();
             }
@@ -1644,7 +1644,7 @@ namespace ValtaRel
     public class CatImportType : CatType
     {
         #region Member variabelen
-        private string[] sImportTags = new string[147];
+        private string[] sImportTags = new string[(int) ImportTags.IMPORT_AANTAL];
         #endregion
 
         #region Constructors
@@ -1661,7 +1661,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 147; i++)
+            for (int i = 0; i < (int) ImportTags.IMPORT_AANTAL; i++)
             {
                 sImportTags[i] = ((ImportTags)i).ToString();
             }
@@ -1682,7 +1682,7 @@ namespace ValtaRel
     public class CatRenovationType : CatType
     {
         #region Member variabelen
-        private string[] sRenovationTags = new string[124];
+        private string[] sRenovationTags = new string[(int) RenovationTags.RENOVATION_AANTAL];
         #endregion
 
         #region Constructors
@@ -1699,7 +1699,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 124; i++)
+            for (int i = 0; i < (int) RenovationTags.RENOVATION_AANTAL; i++)
             {
                 sRenovationTags[i] = ((RenovationTags)i).ToString();
             }
@@ -1720,7 +1720,7 @@ namespace ValtaRel
     public class CatProjectType : CatType
     {
         #region Member variabelen
-        private string[] sProjectTags = new string[48];
+        private string[] sProjectTags = new string[(int) ProjectTags.PROJECT_AANTAL];
         #endregion
 
         #region Constructors
@@ -1737,7 +1737,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 48; i++)
+            for (int i = 0; i < (int) ProjectTags.PROJECT_AANTAL; i++)
             {
                 sProjectTags[i] = ((ProjectTags)i).ToString();
             }
@@ -1758,7 +1758,7 @@ namespace ValtaRel
     public class CatUnlockType : CatType
     {
         #region Member variabelen
-        private string[] sUnlockTags = new string[19];
+        private string[] sUnlockTags = new string[(int) UnlockTags.UNLOCK_AANTAL];
         #endregion
 
         #region Constructors
@@ -1775,7 +1775,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 19; i++)
+            for (int i = 0; i < (int) UnlockTags.UNLOCK_AANTAL; i++)
             {
                 sUnlockTags[i] = ((UnlockTags)i).ToString();
             }
@@ -1795,7 +1795,7 @@ namespace ValtaRel
     public class CatCO2Type : CatType
     {
         #region Member variabelen
-        private string[] sCO2Tags = new string[165];
+        private string[] sCO2Tags = new string[(int) CO2Tags.CO2_AANTAL];
         #endregion
 
         #region Constructors
@@ -1812,7 +1812,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 165; i++)
+            for (int i = 0; i < (int) CO2Tags.CO2_AANTAL; i++)
             {
                 sCO2Tags[i] = ((CO2Tags)i).ToString();
             }
@@ -1833,7 +1833,7 @@ namespace ValtaRel
     public class CatPolicyType : CatType
     {
         #region Member variabelen
-        private string[] sPolicyTags = new string[231];
+        private string[] sPolicyTags = new string[(int) PolicyTags.POLICY_AANTAL];
         #endregion
 
         #region Constructors
@@ -1850,7 +1850,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 231; i++)
+            for (int i = 0; i < (int) PolicyTags.POLICY_AANTAL; i++)
             {
                 sPolicyTags[i] = ((PolicyTags)i).ToString();
             }
@@ -1871,7 +1871,7 @@ namespace ValtaRel
     public class CatScenarioType : CatType
     {
         #region Member variabelen
-        private string[] sScenarioTags = new string[375];
+        private string[] sScenarioTags = new string[(int) ScenarioTags.SCENARIO_AANTAL];
         #endregion
 
         #region Constructors
@@ -1888,7 +1888,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 375; i++)
+            for (int i = 0; i < (int) ScenarioTags.SCENARIO_AANTAL; i++)
             {
                 sScenarioTags[i] = ((ScenarioTags)i).ToString();
             }
@@ -1908,7 +1908,7 @@ namespace ValtaRel
     public class CatProRepType : CatType
     {
         #region Member variabelen
-        private string[] sProRepTags = new string[243];
+        private string[] sProRepTags = new string[(int) ProRepTags.PROREP_AANTAL];
         #endregion
 
         #region Constructors
@@ -1925,7 +1925,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 243; i++)
+            for (int i = 0; i < (int) ProRepTags.PROREP_AANTAL; i++)
             {
                 sProRepTags[i] = ((ProRepTags)i).ToString();
             }
@@ -1946,7 +1946,7 @@ namespace ValtaRel
     public class CatPrvRepType : CatType
     {
         #region Member variabelen
-        private string[] sPrvRepTags = new string[232];
+        private string[] sPrvRepTags = new string[(int) PrvRepTags.PRVREP_AANTAL];
         #endregion
 
         #region Constructors
@@ -1963,7 +1963,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 232; i++)
+            for (int i = 0; i < (int) PrvRepTags.PRVREP_AANTAL; i++)
             {
                 sPrvRepTags[i] = ((PrvRepTags)i).ToString();
             }
@@ -1984,7 +1984,7 @@ namespace ValtaRel
     public class CatRegistrationType : CatType
     {
         #region Member variabelen
-        private string[] sRegistrationTags = new string[72];
+        private string[] sRegistrationTags = new string[(int) RegistrationTags.REG_AANTAL];
         #endregion
 
         #region Constructors
@@ -2001,7 +2001,7 @@ namespace ValtaRel
         }
         private void InitArray()
         {
-            for (int i = 0; i < 72; i++)
+            for (int i = 0; i < (int) RegistrationTags.REG_AANTAL; i++)
             {
                 sRegistrationTags[i] = ((RegistrationTags)i).ToString();
             }

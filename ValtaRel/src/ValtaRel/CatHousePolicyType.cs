@@ -12,7 +12,7 @@ namespace ValtaRel
         /// <summary>
         /// The constant 33 here and in InitArray must both follow HousePolicyTags.
         /// </summary>
-        private string[] sHousePolicyTags = new string[33];
+        private string[] sHousePolicyTags = new string[(int) HousePolicyTags.HOUSEPOL_AANTAL];
 
         public CatHousePolicyType()
         {
@@ -31,7 +31,7 @@ namespace ValtaRel
         {
             // Each index becomes a tag name through the enum; gaps in HousePolicyTags values would
             // give numeric names.
-            for (int i = 0; i < 33; i++)
+            for (int i = 0; i < (int) HousePolicyTags.HOUSEPOL_AANTAL; i++)
                 sHousePolicyTags[i] = ((HousePolicyTags)i).ToString();
         }
 

@@ -10,10 +10,9 @@ namespace ValtaRel
     public class CatHouseValidationType : CatType
     {
         /// <summary>
-        /// 156 must match the number of HouseValidationTags names that are checked against the
-        /// file.
+        /// One slot per HouseValidationTags name that is checked against the file.
         /// </summary>
-        private string[] sHouseValidationTags = new string[156];
+        private string[] sHouseValidationTags = new string[(int) HouseValidationTags.HOUSEVALIDATION_AANTAL];
 
         public CatHouseValidationType()
         {
@@ -30,8 +29,7 @@ namespace ValtaRel
 
         private void InitArray()
         {
-            // Uses the array length as its bound, so only the size on line 98 has to follow the
-            // enum.
+            // Uses the array length as its bound, so the loop follows the size declared above.
             for (int i = 0; i < sHouseValidationTags.Length; i++)
                 sHouseValidationTags[i] = ((HouseValidationTags)i).ToString();
         }

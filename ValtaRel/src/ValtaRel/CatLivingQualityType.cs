@@ -12,7 +12,7 @@ namespace ValtaRel
         /// <summary>
         /// 361 here and in InitArray must equal the number of LivingQualityTags names.
         /// </summary>
-        private string[] sLivingQualityTags = new string[361];
+        private string[] sLivingQualityTags = new string[(int) LivingQualityTags.LIVINGQUAL_AANTAL];
 
         public CatLivingQualityType()
         {
@@ -31,7 +31,7 @@ namespace ValtaRel
         {
             // A hard bound; if LivingQualityTags gets longer, the extra names are not checked
             // unless both constants change.
-            for (int i = 0; i < 361; i++)
+            for (int i = 0; i < (int) LivingQualityTags.LIVINGQUAL_AANTAL; i++)
                 sLivingQualityTags[i] = ((LivingQualityTags)i).ToString();
         }
 

@@ -49,7 +49,7 @@ namespace ValtaRel
         /// <summary>
         /// Path of the last file that VanXML read successfully, or empty.
         /// </summary>
-        private String msHudigeXmlBest;
+        private String msHuidigeXmlBest;
 
         /// <summary>
         /// resultaat van instelling taal
@@ -88,7 +88,7 @@ namespace ValtaRel
             // Starts with no language chosen, so HuidigeTaalCode returns an empty string until an
             // index is set.
             this.mHuidigeTaalIndex = -1;
-            this.msHudigeXmlBest = "";
+            this.msHuidigeXmlBest = "";
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace ValtaRel
             // The choice is reset because the list it pointed into is now empty.
             mHuidigeTaalIndex = -1;
             ttHuidigeTaal = new TaalType();
-            msHudigeXmlBest = "";
+            msHuidigeXmlBest = "";
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace ValtaRel
         {
             // The method starts pessimistic. The result is raised step by step: file error, then
             // version error, then OK.
-            int rslt = ((int) TaalInstResult.TaalInstFileErr);
+            int rslt = (int) TaalInstResult.TaalInstFileErr;
             Stream stStream = null;
 
             try
@@ -169,7 +169,7 @@ namespace ValtaRel
                     XmlReader xmlReader = new XmlTextReader(stStream) { XmlResolver = null };
                     // From here on, a missing or too-low FileVersion yields TaalInstVersionErr
                     // instead of a file error.
-                    rslt = ((int) TaalInstResult.TaalInstVersionErr);
+                    rslt = (int) TaalInstResult.TaalInstVersionErr;
                     if (xmlReader.ReadToFollowing("FileVersion"))
                     {
                         int iFileVers;
@@ -182,12 +182,12 @@ namespace ValtaRel
                             stStream.Seek(0, SeekOrigin.Begin);
                             XmlSerializer xmlSerial = new XmlSerializer(typeof (CTaalInfo));
                             mTaalInfo = (CTaalInfo) xmlSerial.Deserialize(stStream);
-                            rslt = ((int) TaalInstResult.TaalInstOk);
+                            rslt = (int) TaalInstResult.TaalInstOk;
                             // This runs after deserializing, so every language gets any category
                             // that is missing or out of order, in the fixed Category order.
                             mTaalInfo.ControleerCategorieLijsten();
                             // The file name is kept only when the whole read succeeded.
-                            msHudigeXmlBest = pi_sFileName;
+                            msHuidigeXmlBest = pi_sFileName;
                         }
                     }
                     stStream.Close();
@@ -199,7 +199,7 @@ namespace ValtaRel
                 // Any exception, including malformed XML, is reported as a file error, never as a
                 // version error.
                 stStream?.Dispose();
-                rslt = ((int) TaalInstResult.TaalInstFileErr);
+                rslt = (int) TaalInstResult.TaalInstFileErr;
             }
             return rslt;
         }
@@ -241,7 +241,7 @@ namespace ValtaRel
         public void TaalVerwijderen()
         {
             // Removes the language at the current index. The index itself is not changed here.
-            mTaalInfo.TaalVerwijderen((mHuidigeTaalIndex));
+            mTaalInfo.TaalVerwijderen(mHuidigeTaalIndex);
         }
 
         /// <summary>
@@ -325,17 +325,16 @@ namespace ValtaRel
             get { return mHuidigeTaalIndex; }
             set
             {
-                int iIndex = value;
                 // Values at or above the language count are ignored and the old choice stays. Any
                 // negative value clears the choice.
-                if (iIndex < AantalTalen)
+                if (value < AantalTalen)
                 {
-                    this.mHuidigeTaalIndex = iIndex;
-                    if (iIndex >= 0)
+                    this.mHuidigeTaalIndex = value;
+                    if (value >= 0)
                     {
                         // Points at the list entry itself, not a copy, so changes to it are
                         // visible in mTaalInfo.
-                        ttHuidigeTaal = mTaalInfo.lstTalen[iIndex];
+                        ttHuidigeTaal = mTaalInfo.lstTalen[value];
                     }
                     else
                     {
@@ -376,7 +375,7 @@ namespace ValtaRel
                     {
                         // An unknown code falls back to the default language. If that language is
                         // also absent, the index stays -1.
-                        iIndex = (mTaalInfo.ZoekTaal(mTaalInfo.StandaardTaal));
+                        iIndex = mTaalInfo.ZoekTaal(mTaalInfo.StandaardTaal);
                     }
                 }
                 this.HuidigeTaalIndex = iIndex;
@@ -405,7 +404,7 @@ namespace ValtaRel
         public List<CatType> CategorieLijst
         {
             // Requires a chosen language. With an index of -1 the list indexer throws.
-            get { return (mTaalInfo.lstTalen[this.mHuidigeTaalIndex].lstCategories); }
+            get { return mTaalInfo.lstTalen[this.mHuidigeTaalIndex].lstCategories; }
         }
 
         /// <summary>
@@ -413,7 +412,7 @@ namespace ValtaRel
         /// </summary>
         public String HuidigeTaalBest
         {
-            get { return this.msHudigeXmlBest; }
+            get { return this.msHuidigeXmlBest; }
         }
     }
         

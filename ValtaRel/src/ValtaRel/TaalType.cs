@@ -118,9 +118,9 @@ namespace ValtaRel
 		/// </summary>
 		public void ControleerCategorieLijst( )
 		{
-			// 51 is the number of categories built in the constructor. Each position from 0 to 50
-			// is checked against the enum name at that position.
-			for ( int iCat = 0; iCat < 51; iCat++ )
+			// CAT_AANTAL (51) is the number of categories built in the constructor. Each position
+			// below it is checked against the enum name at that position.
+			for ( int iCat = 0; iCat < (int) Category.CAT_AANTAL; iCat++ )
 			{
 				Boolean bToevoegen;
 				// A short list gets the missing categories appended at the position they belong.
@@ -428,9 +428,10 @@ namespace ValtaRel
 		/// <returns>true indien geslaagd</returns>
 		public bool ZoekTekst( int pi_iVanCatIndex, int pi_iVanTagIndex, string pi_sTekst, bool pi_bCaseSensitive, bool pi_bMatchWord, bool pi_bFindInTags, bool pi_FindInText, ref int pu_iCatIndex, ref int pu_iTagIndex )
 		{
-			bool bzgt = false;
-			// The search runs up to category 50 and requires all 51 categories to be present.
-			for ( int iCat = pi_iVanCatIndex; iCat < 51; iCat++ )
+			bool bGevonden = false;
+			// The search runs up to the last category and requires all CAT_AANTAL categories to be
+			// present.
+			for ( int iCat = pi_iVanCatIndex; iCat < (int) Category.CAT_AANTAL; iCat++ )
 			{
 				pu_iTagIndex = lstCategories[ iCat ].ZoekTekst( pi_iVanTagIndex, pi_sTekst, pi_bCaseSensitive, pi_bMatchWord, pi_bFindInTags, pi_FindInText );
 				if ( pu_iTagIndex < 0 )
@@ -444,11 +445,11 @@ namespace ValtaRel
 					// pu_iCatIndex changes only on a hit, while pu_iTagIndex is overwritten on
 					// every pass. After a failed search it holds the last negative result.
 					pu_iCatIndex = iCat;
-					bzgt = true;
+					bGevonden = true;
 					break;
 				}
 			}
-			return bzgt;
+			return bGevonden;
 		}
 	}
 }

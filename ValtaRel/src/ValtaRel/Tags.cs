@@ -12,10 +12,10 @@ namespace ValtaRel
     public class CatConversionType : CatType
     {
         /// <summary>
-        /// Holds one name per ConversionTags value, indexed by that value; the size 12 must match
-        /// the enum's count or names are cut off or left null.
+        /// Holds one name per ConversionTags value, indexed by that value; the size is the enum's
+        /// count, 12.
         /// </summary>
-        private string[] sWinApiTags = new string[12];
+        private string[] sConversionTags = new string[(int) ConversionTags.CONVERSION_AANTAL];
 
         public CatConversionType()
         {
@@ -29,20 +29,20 @@ namespace ValtaRel
         {
             InitArray();
             // InitArray must run first, so the list is filled from names rather than nulls.
-            VulTagList(sWinApiTags);
+            VulTagList(sConversionTags);
         }
 
         private void InitArray()
         {
             // Casting i to ConversionTags relies on the enum values running 0 to 11 without gaps;
             // a missing value would yield a digit string as the tag name.
-            for (int i = 0; i < 12; i++)
-                sWinApiTags[i] = ((ConversionTags)i).ToString();
+            for (int i = 0; i < (int) ConversionTags.CONVERSION_AANTAL; i++)
+                sConversionTags[i] = ((ConversionTags)i).ToString();
         }
 
         public void ControleerTagLijst()
         {
-            ControleerTagLijst(sWinApiTags);
+            ControleerTagLijst(sConversionTags);
         }
     }
 
@@ -52,10 +52,9 @@ namespace ValtaRel
     public class CatWoningDossierType : CatType
     {
         /// <summary>
-        /// One slot per WoningDossierTags value; 13 must stay equal to the number of enum values
-        /// used as names.
+        /// One slot per WoningDossierTags value used as a name.
         /// </summary>
-        private string[] _woningDossierTags = new string[13];
+        private string[] _woningDossierTags = new string[(int) WoningDossierTags.WONING_DOSSIER_AANTAL];
 
         public CatWoningDossierType() { InitArray(); }
         /// <summary>
@@ -66,7 +65,7 @@ namespace ValtaRel
         private void InitArray()
         {
             // Relies on WoningDossierTags values 0 to 12 being contiguous.
-            for (var i = 0; i < 13; i++) _woningDossierTags[i] = ((WoningDossierTags)i).ToString();
+            for (var i = 0; i < (int) WoningDossierTags.WONING_DOSSIER_AANTAL; i++) _woningDossierTags[i] = ((WoningDossierTags)i).ToString();
         }
 
         public void ControleerTagLijst()
@@ -83,7 +82,7 @@ namespace ValtaRel
         /// <summary>
         /// Five CustomAdviceTags names, indexed by enum value.
         /// </summary>
-        private string[] _customAdviceTags = new string[5];
+        private string[] _customAdviceTags = new string[(int) CustomAdviceTags.CUSTOM_ADVICE_AANTAL];
 
         public CatCustomAdviceType() { InitArray(); }
         public CatCustomAdviceType(Category pi_Cat) : base(pi_Cat) { InitArray(); VulTagList(_customAdviceTags); }
@@ -92,7 +91,7 @@ namespace ValtaRel
         {
             // A value missing from CustomAdviceTags turns into its number as a string, which then
             // never matches a tag in the file.
-            for (var i = 0; i < 5; i++) _customAdviceTags[i] = ((CustomAdviceTags)i).ToString();
+            for (var i = 0; i < (int) CustomAdviceTags.CUSTOM_ADVICE_AANTAL; i++) _customAdviceTags[i] = ((CustomAdviceTags)i).ToString();
         }
 
         public void ControleerTagLijst()
