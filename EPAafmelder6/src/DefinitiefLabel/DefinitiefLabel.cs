@@ -146,7 +146,7 @@ namespace EPA_afmelder6.DefinitiefLabel {
         }
 
         private bool DownloadFiles() {
-            bool returnType = false;
+            bool anyAddressMatched = false;
             foreach (DownloadLinkAndAddress addressAndBag in this.downloadLinkAndAddressesList) {
 
                 // Without a postcode and a positive house number no address check is possible, and
@@ -164,7 +164,7 @@ namespace EPA_afmelder6.DefinitiefLabel {
                 else {
                     // Set before the download, so true means at least one address matched; a
                     // failed download returns early anyway.
-                    returnType = true;
+                    anyAddressMatched = true;
 
                     try {
                         var filename = GetFilename(ConvertAddressData(addressAndBag));
@@ -176,7 +176,7 @@ namespace EPA_afmelder6.DefinitiefLabel {
                         if (this.config.VolledigeFoutmelding)
                         {
                             var nl = Environment.NewLine;
-                            if (( MessageBox.Show(@"Start download file: " + filename + " van " + addressAndBag.DownloadLink + nl + nl + "Druk op <ESC> om de link naar het klembord te kopiëren", "DownloadFiles", MessageBoxButtons.OKCancel)) == DialogResult.Cancel)
+                            if (MessageBox.Show(@"Start download file: " + filename + " van " + addressAndBag.DownloadLink + nl + nl + "Druk op <ESC> om de link naar het klembord te kopiëren", "DownloadFiles", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
                             {
                                 // Cancel only copies the link to the clipboard; the download still
                                 // continues.
@@ -208,12 +208,12 @@ namespace EPA_afmelder6.DefinitiefLabel {
                 }
             }
             // Every link was skipped because no address matched exactly.
-            if (!returnType)
+            if (!anyAddressMatched)
             {
                 this.exitCode = AfmelderExitCodes.CertificateNotFound;
             }
             
-            return returnType;
+            return anyAddressMatched;
         }
 
         /// <summary>
@@ -236,8 +236,7 @@ namespace EPA_afmelder6.DefinitiefLabel {
 
             // UitvoerPad is combined with the name; a rooted fileName would replace UitvoerPad
             // entirely.
-            var s = Path.Combine(this.certData.UitvoerPad, fileName);
-            return s;
+            return Path.Combine(this.certData.UitvoerPad, fileName);
         }
 
         private string GetExtensionIfNotSpecified()

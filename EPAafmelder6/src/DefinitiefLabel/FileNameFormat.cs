@@ -26,9 +26,8 @@ namespace EPA_afmelder6.definitiefLabel {
             if (format.Contains("$"))
                 return format.Replace("$", string.Empty);
 
-            var chars = format.ToCharArray();
             var result = new StringBuilder();
-            foreach (var c in chars)
+            foreach (var c in format)
             {
                 switch (c)
                 {
